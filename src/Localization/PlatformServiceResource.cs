@@ -1,0 +1,5 @@
+namespace IxvoLio.PlatformService.Localization;
+
+public class PlatformServiceResource
+{
+}

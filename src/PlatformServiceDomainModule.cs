@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.PlatformService;
+
+public class PlatformServiceDomainModule : AbpModule
+{
+}
