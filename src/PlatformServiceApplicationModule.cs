@@ -28,7 +28,7 @@ public class PlatformServiceApplicationModule : AbpModule
         // Registers an object mapper keyed to this module, matching the ObjectMapperContext that
         // app services select.
         context.Services.AddAutoMapperObjectMapper<PlatformServiceApplicationModule>();
-        Configure<Volo.Abp.AutoMapper.AbpAutoMapperOptions>(options =>
+        Configure<AbpAutoMapperOptions>(options =>
         {
             // With validate set, AutoMapper checks every map found in this assembly at startup, so
             // a destination member left unmapped fails configuration instead of staying silently
